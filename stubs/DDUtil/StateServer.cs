@@ -66,7 +66,6 @@ namespace DDUtil
                     while (true)
                     {
                         RIOXCommand cmd = (RIOXCommand)reader.Deserialize(_tcp.GetStream());
-                        Console.WriteLine("client {0}: {1} {2}", _id, cmd.Command, cmd.Data);
                         if (cmd.Command == "Sub")
                         {
                             lock (_subscribed)
@@ -85,6 +84,7 @@ namespace DDUtil
                             lock (_clients)
                                 foreach (Client client in _clients) client.Push();
                         }
+                        Console.WriteLine("client {0}: {1} {2}", _id, cmd.Command, cmd.Data);
                     }
                 }
                 catch (Exception) { }
