@@ -35,7 +35,7 @@ namespace RIOXTestClient
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnStart = new System.Windows.Forms.Button();
             this.btnCmd = new System.Windows.Forms.Button();
             this.txtBandR1 = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
@@ -161,15 +161,15 @@ namespace RIOXTestClient
             this.label1.TabIndex = 9;
             this.label1.Text = "VFOA";
             // 
-            // button1
+            // btnStart
             // 
-            this.button1.Location = new System.Drawing.Point(13, 13);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 17;
-            this.button1.Text = "Start Client";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnStart.Location = new System.Drawing.Point(13, 13);
+            this.btnStart.Name = "btnStart";
+            this.btnStart.Size = new System.Drawing.Size(75, 23);
+            this.btnStart.TabIndex = 17;
+            this.btnStart.Text = "Start Client";
+            this.btnStart.UseVisualStyleBackColor = true;
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             // 
             // btnCmd
             // 
@@ -791,7 +791,7 @@ namespace RIOXTestClient
             this.Controls.Add(this.txtBandR1);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.btnCmd);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnStart);
             this.Controls.Add(this.chkMox);
             this.Controls.Add(this.txtModeR1);
             this.Controls.Add(this.txtVFOB);
@@ -817,7 +817,7 @@ namespace RIOXTestClient
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.Button btnCmd;
         private System.Windows.Forms.TextBox txtBandR1;
         private System.Windows.Forms.Label label5;

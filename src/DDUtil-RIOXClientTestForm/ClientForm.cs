@@ -14,7 +14,7 @@ namespace RIOXTestClient
             InitializeComponent();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnStart_Click(object sender, EventArgs e)
         {
             try
             {

@@ -54,7 +54,7 @@ namespace RIOXTestClient.Tests
         void StartClient()
         {
             StartServer();
-            Click("button1");
+            Click("btnStart");
             WaitFor(() => Text("txtVFOA") == "00014070000");
         }
 
@@ -115,8 +115,8 @@ namespace RIOXTestClient.Tests
         [Fact]
         public void StartClientWithNoServerShowsTheErrorBox()
         {
-            Click("button1");
-            CloseBox(f => f.Text.Contains("button1_Click"));
+            Click("btnStart");
+            CloseBox(f => f.Text.Contains("btnStart_Click"));
             Assert.Equal("", Text("txtVFOA"));
         }
 
