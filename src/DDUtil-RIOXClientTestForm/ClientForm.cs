@@ -56,12 +56,11 @@ namespace RIOXTestClient
 
         private void UpdateForm()
         {
-            MethodInvoker del = null;
             try
             {
                 if (this.InvokeRequired == true)
                 {
-                    if (del == null) del = delegate()
+                    MethodInvoker del = delegate()
                     {
                         if (_data.ContainsKey("ZZAC")) txtTunStep.Text = (string)_data["ZZAC"];  // Tuning Step Size
                         if (_data.ContainsKey("ZZAG")) txtAudio.Text = (string)_data["ZZAG"];
